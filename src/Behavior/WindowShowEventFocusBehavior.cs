@@ -58,13 +58,13 @@ namespace TORDAFEN.NET.WPF.Behavior
 
             // Focus is queued instead of called directly, so the focus request is not lost while
             // the window is still being shown.
-            Action an = () =>
+            Action focusAction = () =>
             {
                 base.AssociatedObject.Focus();
             };
             // ContextIdle runs after layout and rendering work at higher priorities, so the
             // control exists visually when it takes focus.
-            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.ContextIdle, an);
+            Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.ContextIdle, focusAction);
         }
         /// <summary>
         /// 釋放事件
